@@ -19,7 +19,6 @@ public partial class MovingShadow : MonoBehaviour
 
         float initPosX = Mathf.Abs(initPos.x);
         float initPosZ = Mathf.Abs(initPos.z);
-        float lightCookieSize = this.lightCookieSize;
         float limitX = initPosX + lightCookieSize;
         float limitZ = initPosZ + lightCookieSize;
         // Reset happens before this frame's translate, so the position drawn can pass the limit by
